@@ -1,0 +1,12 @@
+// Plays the Unity engine's part: sends AdRotator Start, runs a few frames,
+// then makes the ad calls that the game's other scripts make.
+AdRotator rotator = new AdRotator ();
+rotator.SendMessage ("Start");
+for (int frame = 0; frame < 3; frame++) {
+	rotator.SendMessage ("OnGUI");
+	rotator.SendMessage ("Update");
+}
+for (int i = 0; i < 3; i++)
+	AdRotator.adstampil ();
+for (int i = 0; i < 9; i++)
+	AdRotator.adstampil2 ();
