@@ -1,5 +1,4 @@
-// Plays the Unity engine's part: sends AdRotator Start, runs a few frames,
-// then makes the ad calls that the game's other scripts make.
+// Plays the Unity engine: Start, three frames, then the game's ad calls.
 AdRotator rotator = new AdRotator ();
 rotator.SendMessage ("Start");
 for (int frame = 0; frame < 3; frame++) {

@@ -6,6 +6,7 @@ using UnityEngine.Advertisements;
 public class AdRotator : MonoBehaviour {
 	public static int counter = 0;
 	public static int counter2 = 0;
+	bool splashShown;
 
 	void Start () {
 			//to start the sdk in case that you do not have the startapp activity we have
@@ -16,8 +17,10 @@ public class AdRotator : MonoBehaviour {
 	}
 	void OnGUI()
 	{
-		// OnGUI can run several times per frame, so this call repeats every frame.
-		StartApp.StartAppWrapper.showSplash ();
+		// OnGUI can run several times per frame, so the splash is shown only once.
+		if (!splashShown)
+			StartApp.StartAppWrapper.showSplash ();
+		splashShown = true;
 	}
 	// Update is called once per frame
 	void Update () {

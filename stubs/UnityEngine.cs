@@ -3,7 +3,7 @@ using System.Reflection;
 
 namespace UnityEngine {
 	public class MonoBehaviour {
-		// Calls this component's method of that name, private or not.
+		// Calls the named method, private or not.
 		public void SendMessage (string methodName)
 		{
 			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null);

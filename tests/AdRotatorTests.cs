@@ -14,11 +14,12 @@ public class AdRotatorTests {
 	}
 
 	[Fact]
-	public void StartInitsThenLoadsAndOnGuiShowsSplash ()
+	public void StartInitsThenLoadsAndOnGuiShowsSplashOnce ()
 	{
 		AdRotator rotator = new AdRotator ();
 		Assert.Equal ("StartApp: init|StartApp: loadAd|", Run (() => rotator.SendMessage ("Start")));
 		Assert.Equal ("StartApp: showSplash|", Run (() => rotator.SendMessage ("OnGUI")));
+		Assert.Equal ("", Run (() => rotator.SendMessage ("OnGUI")));
 	}
 
 	[Fact]
